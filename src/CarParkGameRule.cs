@@ -98,6 +98,8 @@ public class CarParkGameRule : MonoBehaviour {
 	  carCretePoint.GetComponent <Renderer> ().enabled = false;
 	 
 	   
+	  NotificationCenter.DefaultCenter.AddObserver (this, "ParkComplete");
+	  NotificationCenter.DefaultCenter.AddObserver (this, "BusPeopleGoInOver");
 	   // Started by name so SkipOpenning can stop it with StopCoroutine(string).
 	   StartCoroutine ( "CameraDeal");
 	  StartCoroutine ( DetactTime());
@@ -370,6 +372,11 @@ public class CarParkGameRule : MonoBehaviour {
         followCamera.ChangeCameraByName(cameraList[nowCameraIndex], true);
 		userCar.canControl = true;
 	}
+	void BusPeopleGoInOver (NotificationCenter.Notification note)
+	{
+	  MissionComplete ();
+	}
+
 	void MissionComplete ()
 	{
        Time.timeScale = 0.5f;
@@ -510,10 +517,12 @@ public class CarParkGameRule : MonoBehaviour {
 	public void OnNextLevel ()
 	{
          MasterAudio.StopEverything();
+        Time.timeScale =1;
 
 	   if (Main.Sington ().GetNowLevelData ( Main.Sington ().GetUserData ().nowlevel + 1 ) == null)
 	   {
 	   Loading.LoadScene("Cover" , "Loading");
+	   return;
 	   }
 	   Main.Sington ().GetUserData ().nowlevel ++;
 
