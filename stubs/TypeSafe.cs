@@ -9,7 +9,6 @@ namespace TypeSafe
 	public interface IResource
 	{
 		string Name { get; }
-		string Path { get; }
 		void Unload ();
 	}
 
@@ -28,11 +27,6 @@ namespace TypeSafe
 		public string Name
 		{
 			get { return name; }
-		}
-
-		public string Path
-		{
-			get { return path; }
 		}
 
 		public T Load ()

@@ -65,7 +65,7 @@ namespace UnityEngine
 
 		public void InvokeRepeating (string methodName, float time, float repeatRate)
 		{
-			Engine.invokes.Add (new Engine.Invocation { owner = this, method = methodName, at = Time.time + time, repeat = repeatRate });
+			Engine.invokes.Add (new Engine.Invocation { owner = this, method = methodName, at = Engine.gameTime + time, repeat = repeatRate });
 		}
 
 		public Coroutine StartCoroutine (IEnumerator routine)

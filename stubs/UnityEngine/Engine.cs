@@ -62,7 +62,7 @@ namespace UnityEngine
 		}
 
 		/// <summary>Builds a prefab: it leaves the scene, like an asset, and Resources.Load(path) returns it.</summary>
-		public static GameObject Prefab (string path, Action<GameObject> build)
+		public static void Prefab (string path, Action<GameObject> build)
 		{
 			loading = true;
 			GameObject root = new GameObject (path.Substring (path.LastIndexOf ('/') + 1));
@@ -74,7 +74,6 @@ namespace UnityEngine
 				go.asset = true;
 			}
 			prefabs [path] = root;
-			return root;
 		}
 
 		/// <summary>Clears the scene and everything pending, and sets time back to normal speed.</summary>

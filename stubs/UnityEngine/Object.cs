@@ -42,7 +42,7 @@ namespace UnityEngine
 		{
 			if (obj != null)
 			{
-				Engine.destroys.Add (new Engine.Pending (obj, Time.time + t));
+				Engine.destroys.Add (new Engine.Pending (obj, Engine.gameTime + t));
 			}
 		}
 
@@ -89,11 +89,6 @@ namespace UnityEngine
 		public override int GetHashCode ()
 		{
 			return base.GetHashCode ();
-		}
-
-		public override string ToString ()
-		{
-			return name + " (" + GetType ().Name + ")";
 		}
 	}
 }
