@@ -10,6 +10,7 @@ public class MissionTests
 		CarParkGameRule rule = Play.Level ();
 		BusParkMission mission = Object.FindObjectOfType<BusParkMission> ();
 		DancePeople [] people = mission.list.ToArray ();
+		Vector3 firstAt = people [0].transform.position;
 		Vector3 secondAt = people [1].transform.position;
 		GameObject bus = rule.userCar.gameObject;
 		bus.transform.position = mission.transform.parent.position + new Vector3 (3, 0, -3);
@@ -18,10 +19,11 @@ public class MissionTests
 		Assert.True (Play.Shown ("OpenBusDoor"));
 		Assert.Equal (Vector3.zero, mission.transform.localScale);
 		Engine.Run (1.9f);
-		Assert.True (people [0].gameObject.activeSelf);
+		Assert.NotEqual (firstAt, people [0].transform.position);
 		Assert.Equal (secondAt, people [1].transform.position);
 		Engine.Run (0.5f);
 		Assert.False (people [0].gameObject.activeSelf);
+		Assert.True (people [1].gameObject.activeSelf);
 		Assert.NotEqual (secondAt, people [1].transform.position);
 
 		for (int frames = 0; GameObject.Find ("BusStop") != null && frames < 1000; frames++)
