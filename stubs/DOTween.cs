@@ -1,5 +1,6 @@
 // Stand-in for DOTween (the tweening library): delayed calls only, run by a hidden scene object on
 // unscaled time, so they go on while the game is slowed or stopped. A scene load drops them.
+using System.Collections.Generic;
 using UnityEngine;
 
 namespace DG.Tweening
@@ -31,7 +32,7 @@ namespace DG.Tweening
 
 	public class DOTweenComponent : MonoBehaviour
 	{
-		internal System.Collections.Generic.List<Tween> tweens = new System.Collections.Generic.List<Tween> ();
+		internal List<Tween> tweens = new List<Tween> ();
 
 		void Update ()
 		{
