@@ -119,7 +119,7 @@ namespace UnityEngine
 			for (; fixedTime >= FrameTime - 1e-6; fixedTime -= FrameTime)
 			{
 				Send ("FixedUpdate");
-				foreach (Rigidbody body in Active ().SelectMany (go => go.components).OfType<Rigidbody> ())
+				foreach (Rigidbody body in Components ().OfType<Rigidbody> ())
 				{
 					body.transform.position += body.velocity * FrameTime;
 				}
@@ -131,7 +131,7 @@ namespace UnityEngine
 				{
 					invokes.Remove (i);
 				}
-				else if (i.at <= gameTime + 1e-6)
+				else if (Due (i.at))
 				{
 					if (i.repeat > 0)
 					{
@@ -150,7 +150,7 @@ namespace UnityEngine
 				{
 					coroutines.Remove (c);
 				}
-				else if (coroutines.Contains (c) && c.frame < frame && c.until <= gameTime + 1e-6)
+				else if (coroutines.Contains (c) && c.frame < frame && Due (c.until))
 				{
 					Step (c);
 				}
@@ -161,7 +161,7 @@ namespace UnityEngine
 			drawn = drawing;
 			foreach (Pending p in destroys.ToArray ())
 			{
-				if (p.at <= gameTime + 1e-6)
+				if (Due (p.at))
 				{
 					destroys.Remove (p);
 					DestroyNow (p.target);
@@ -203,20 +203,27 @@ namespace UnityEngine
 			}
 		}
 
-		static List<GameObject> Active ()
+		/// <summary>The live components of the active objects, in scene order.</summary>
+		internal static List<Component> Components ()
 		{
-			return objects.Where (go => go.activeInHierarchy && !go.destroyed).ToList ();
+			return objects.Where (go => go.activeInHierarchy && !go.destroyed).SelectMany (go => go.components).Where (c => !c.destroyed).ToList ();
+		}
+
+		/// <summary>Whether game time has reached that moment (within float rounding of the frame times).</summary>
+		static bool Due (double at)
+		{
+			return at <= gameTime + 1e-6;
 		}
 
 		/// <summary>The awake, enabled behaviours of active objects that have not started yet.</summary>
 		static List<MonoBehaviour> Live ()
 		{
-			return Active ().SelectMany (go => go.components).OfType<MonoBehaviour> ().Where (b => b.awoken && !b.started && b.enabled && !b.destroyed).ToList ();
+			return Components ().OfType<MonoBehaviour> ().Where (b => b.awoken && !b.started && b.enabled).ToList ();
 		}
 
 		static void Send (string message)
 		{
-			foreach (MonoBehaviour b in Active ().SelectMany (go => go.components).OfType<MonoBehaviour> ().ToList ())
+			foreach (MonoBehaviour b in Components ().OfType<MonoBehaviour> ())
 			{
 				if (b.started && b.enabled && !b.destroyed && b.gameObject.activeInHierarchy)
 				{

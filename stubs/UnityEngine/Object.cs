@@ -2,6 +2,7 @@
 // and FindObjectOfType over the stand-in's scene. A destroyed object compares equal to null and is
 // false in `if (obj)`.
 using System;
+using System.Linq;
 
 namespace UnityEngine
 {
@@ -48,20 +49,7 @@ namespace UnityEngine
 
 		public static T FindObjectOfType<T> () where T : Object
 		{
-			foreach (GameObject go in Engine.objects.ToArray ())
-			{
-				if (go.activeInHierarchy)
-				{
-					foreach (Component c in go.components)
-					{
-						if (c is T && !c.destroyed)
-						{
-							return (T)(Object)c;
-						}
-					}
-				}
-			}
-			return null;
+			return Engine.Components ().OfType<T> ().FirstOrDefault ();
 		}
 
 		public static bool operator == (Object a, Object b)
