@@ -41,6 +41,7 @@ public class CarParkGameRule : MonoBehaviour {
 	public GameState gameState;
 	public static CarParkGameRule single;
 	bool hasShowTip;
+	bool raceStarted;
 	// Use this for initialization
 	
 	void Awake ()
@@ -135,6 +136,7 @@ public class CarParkGameRule : MonoBehaviour {
 
     public void SkipOpenning()
     {
+      if (raceStarted) return;
       StopCoroutine("CameraDeal");
         StartCoroutine(StarRacing());
     }
@@ -176,6 +178,7 @@ public class CarParkGameRule : MonoBehaviour {
     /// </summary>
     IEnumerator StarRacing ()
 	{  
+        raceStarted = true;
         // GameObject.Find only returns active objects, so ProFlareSetup and Playerguy must be
         // active here.
         GameObject.Find("ProFlareSetup").SetActive(false);

@@ -24,6 +24,9 @@ public class LevelTests
 		Assert.True (rule.userCar.canControl);
 		Assert.Equal ("Cam1", rule.followCamera.nowCamera);
 		Assert.True (Play.Shown ("UIRoot"));
+		rule.SkipOpenning ();
+		Engine.Frame ();
+		Assert.Equal ("Cam1", rule.followCamera.nowCamera);
 		Assert.False (Play.Shown ("Playerguy"));
 		Assert.Equal (GameObject.Find ("CarCreatPoint").transform.position, rule.userCar.transform.position);
 		Assert.Equal ("InGame", MasterAudio.OnlyPlaylistController.PlaylistName);
