@@ -148,28 +148,28 @@ public class CarParkGameRule : MonoBehaviour {
     IEnumerator DetactTime()
     {
         
-       float s1Time  =Main.Sington ().GetNowLevelData ( Main.Sington ().GetUserData ().nowlevel).g1st;
-        float s2Time = Main.Sington().GetNowLevelData(Main.Sington().GetUserData().nowlevel).g2st;
-        float s3Time = Main.Sington().GetNowLevelData(Main.Sington().GetUserData().nowlevel).g3st;
-       uiCtrl.needScoreText.text = ""+(int)s1Time;
-	     while (nowScore < s1Time)
+       float s1Score  =Main.Sington ().GetNowLevelData ( Main.Sington ().GetUserData ().nowlevel).g1st;
+        float s2Score = Main.Sington().GetNowLevelData(Main.Sington().GetUserData().nowlevel).g2st;
+        float s3Score = Main.Sington().GetNowLevelData(Main.Sington().GetUserData().nowlevel).g3st;
+       uiCtrl.needScoreText.text = ""+(int)s1Score;
+	     while (nowScore < s1Score)
         {
             yield return null;
         }
         UITween.ShowTween("NowStar1");
-        uiCtrl.needScoreText.text = "" + (int)s2Time;
-        while (nowScore < s2Time)
+        uiCtrl.needScoreText.text = "" + (int)s2Score;
+        while (nowScore < s2Score)
         {
             yield return null;
         }
         UITween.ShowTween("NowStar2");
-        uiCtrl.needScoreText.text = "" + (int)s3Time;
-        while (nowScore < s3Time)
+        uiCtrl.needScoreText.text = "" + (int)s3Score;
+        while (nowScore < s3Score)
         {
             yield return null;
         }
         UITween.ShowTween("NowStar3");
-        uiCtrl.needScoreText.text = "" + (int)s3Time;
+        uiCtrl.needScoreText.text = "" + (int)s3Score;
     }
 
     /// <summary>
@@ -405,10 +405,10 @@ public class CarParkGameRule : MonoBehaviour {
         UITween.SetTweenHide("Star3");
         // Each threshold passed adds 0.3 s to the winOver delay, so three stars give 1.9 s.
         int stars = 0;
-	    float time = 1;
+	    float winOverDelay = 1;
 	    if (nowScore > Main.Sington ().GetNowLevelData ( Main.Sington ().GetUserData ().nowlevel).g1st)
 	    {
-          time += 0.3f;
+          winOverDelay += 0.3f;
         UITween.ShowTween("Star1");
            
 	        stars ++;
@@ -418,14 +418,14 @@ public class CarParkGameRule : MonoBehaviour {
 	    {
 		  
           UITween.ShowTween("Star2");
-          time += 0.3f;
+          winOverDelay += 0.3f;
 	        stars ++;
 	    }
 	    
 	     if (nowScore > Main.Sington ().GetNowLevelData ( Main.Sington ().GetUserData ().nowlevel).g3st)
 	    {
           UITween.ShowTween("Star3");
-          time += 0.3f;
+          winOverDelay += 0.3f;
          stars ++;
 	    }
 	   
@@ -449,7 +449,7 @@ public class CarParkGameRule : MonoBehaviour {
 	   uiCtrl.SetWinInfo (gotMoney ,this.nowStars * Main.Sington ().GetNowLevelData (level).itemmoney, "x" +addstars+ "                             x" +Main.Sington ().GetNowLevelData (level).money, "x" +this.nowStars+ "                             x" +Main.Sington ().GetNowLevelData (level).itemmoney);
 	   // Adds the same total that SetWinInfo shows. For example, 200 + 4 × 10 gives 240.
 	   Main.Sington ().GetUserData ().money += gotMoney+ this.nowStars * Main.Sington ().GetNowLevelData (level).itemmoney;
-	   DOVirtual.DelayedCall (time, delegate() {UITween.ShowTween("winOver");});
+	   DOVirtual.DelayedCall (winOverDelay, delegate() {UITween.ShowTween("winOver");});
 	   
 	}
 
