@@ -12,12 +12,12 @@ public class BusParkMission : MonoBehaviour {
 
 		// Integer Random.Range excludes the max, so 3 or 4 passengers are removed and the list
 		// must start with at least 4.
-		int index = Random.Range (3,5);
-		for (int i =0 ; i < index ;i++)
+		int removeCount = Random.Range (3,5);
+		for (int i =0 ; i < removeCount ;i++)
 		{
-			int im =  Random.Range (0, list.Count);
-			Destroy(list [im].gameObject);
-			list.RemoveAt(im);
+			int removeIndex =  Random.Range (0, list.Count);
+			Destroy(list [removeIndex].gameObject);
+			list.RemoveAt(removeIndex);
 		}
 	}
 	
