@@ -12,7 +12,7 @@ using TypeSafe;
 public sealed class SRResources
 {
     /// <summary>
-    /// Tag naming the TypeSafe build that produced this file. Nothing in the shown code reads it.
+    /// Tag naming the TypeSafe build that produced this file. Nothing reads it.
     /// </summary>
     private const string _tsInternal = "1.2.1-Unity4";
 

@@ -1,5 +1,5 @@
 // Stand-in for Curvy (the spline library): declarations only, so that
-// src/FluffyUnderware/Curvy/Legacy/Curvy.cs compiles. No job runs them.
+// src/FluffyUnderware/Curvy/Legacy/Curvy.cs compiles. Nothing in the game runs them.
 namespace FluffyUnderware.Curvy.Generator
 {
 	public class CGData { }
