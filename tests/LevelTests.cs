@@ -135,7 +135,7 @@ public class LevelTests
 	[Theory]
 	[InlineData ("OnMenu", "Cover", 1)]
 	[InlineData ("OnLevelSelect", "Garage", 1)]
-	[InlineData ("OnReset", "Level", 1)]
+	[InlineData ("OnReset", Scenes.Level, 1)]
 	[InlineData ("OnNextLevel", "Garage", 2)]
 	public void LeavingALevelGoesThroughLoading (string exit, string scene, int nowlevel)
 	{
