@@ -6,8 +6,7 @@ public class CarTests
 	[Fact]
 	public void AiCarDrivesToItsRoadPointsInTurn ()
 	{
-		Play.Open (Scenes.Level);
-		Engine.Frame ();
+		Play.Started ();
 		AICar car = Object.FindObjectOfType<AICar> ();
 		Assert.Equal ("RoadPoint1", car.point.name);
 		Engine.Run (4);

@@ -6,10 +6,7 @@ public class LevelTests
 	[Fact]
 	public void FlyoverThenSkipHandsControlToTheCar ()
 	{
-		Main.Sington ().GetUserData ().nowlevel = 1;
-		Play.Open (Scenes.Level);
-		Engine.Frame ();
-		CarParkGameRule rule = Object.FindObjectOfType<CarParkGameRule> ();
+		CarParkGameRule rule = Play.Started ();
 		Assert.Equal (120, rule.time);
 		Assert.Equal (CarParkGameRule.GameState.starting, rule.gameState);
 		Assert.False (rule.userCar.canControl);

@@ -82,8 +82,7 @@ public class MissionTests
 		HashSet<int> left = new HashSet<int> ();
 		for (int i = 0; i < 20; i++)
 		{
-			Play.Open (Scenes.Level);
-			Engine.Frame ();
+			Play.Started ();
 			int waiting = Object.FindObjectOfType<BusParkMission> ().list.Count;
 			Assert.InRange (waiting, 2, 3);
 			Assert.Equal (waiting, Resources.FindObjectsOfTypeAll<DancePeople> ().Length);

@@ -14,13 +14,19 @@ static class Play
 		Engine.Frame ();
 	}
 
-	/// <summary>The level scene with the flyover skipped and the countdown over: the car can be driven.</summary>
-	public static CarParkGameRule Level (int level = 1)
+	/// <summary>The level scene once its rule has started: the flyover is playing.</summary>
+	public static CarParkGameRule Started (int level = 1)
 	{
 		Main.Sington ().GetUserData ().nowlevel = level;
 		Open (Scenes.Level);
 		Engine.Frame ();
-		CarParkGameRule rule = Object.FindObjectOfType<CarParkGameRule> ();
+		return Object.FindObjectOfType<CarParkGameRule> ();
+	}
+
+	/// <summary>The level scene with the flyover skipped and the countdown over: the car can be driven.</summary>
+	public static CarParkGameRule Level (int level = 1)
+	{
+		CarParkGameRule rule = Started (level);
 		rule.SkipOpenning ();
 		Engine.Run (5);
 		return rule;
